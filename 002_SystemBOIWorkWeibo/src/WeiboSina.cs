@@ -12,7 +12,7 @@ namespace System.BOI.Work.Weibo
 	/// 新浪微博类【处理工具类】
 	/// </summary>
 	[Serializable]
-	public class WeiboSina : CWeibo
+	public partial class WeiboSina : CWeibo
 	{
 		#region  ［构造函数］
 		public WeiboSina(CallBackWebEvent cb)

@@ -6,7 +6,7 @@ using System.BOI.Program;
 
 namespace System.BOI.Work.Weibo
 {
-	public class WeiboSina_User : Weibo_User
+	public partial class WeiboSina_User : Weibo_User
 	{
 		public WeiboSina_User()
 		{

@@ -7,7 +7,7 @@ using System.BOI.Program;
 
 namespace System.BOI.Work.Weibo
 {
-	public class WeiboSina_Weibo : Weibo_Weibo
+	public partial class WeiboSina_Weibo : Weibo_Weibo
 	{
 		public WeiboSina_Weibo()
 		{
