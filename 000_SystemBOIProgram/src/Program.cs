@@ -1,6 +1,7 @@
 /*
  * The shared bases of the work handlers: the web callback, the platforms, the portal and
- * microblog bases whose merge tells the callback the platform, and the HTTP helper.
+ * microblog bases whose merge tells the callback the platform, the post and user bases, the
+ * empty DayLogin namespace that WendaBaidu.cs imports, and the HTTP helper.
  */
 using System.BOI.Common;
 
