@@ -9,25 +9,25 @@ namespace System.BOI.Work.Weibo
 {
 	public partial class WeiboSina : CWeibo
 	{
-	  static WeiboSina()
-	  {
-	    global::BOIBFTEST.Startup();
-	  }
+		static WeiboSina()
+		{
+			global::BOIBFTEST.Startup();
+		}
 	}
 
-  public partial class WeiboSina_Weibo : Weibo_Weibo
-  {
-    static WeiboSina_Weibo()
-    {
-      global::BOIBFTEST.Startup();
-    }
-  }
+	public partial class WeiboSina_Weibo : Weibo_Weibo
+	{
+		static WeiboSina_Weibo()
+		{
+			global::BOIBFTEST.Startup();
+		}
+	}
 
-  public partial class WeiboSina_User : Weibo_User
-  {
-    static WeiboSina_User()
-    {
-      global::BOIBFTEST.Startup();
-    }
-  }
+	public partial class WeiboSina_User : Weibo_User
+	{
+		static WeiboSina_User()
+		{
+			global::BOIBFTEST.Startup();
+		}
+	}
 }

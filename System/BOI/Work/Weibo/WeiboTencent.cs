@@ -20,9 +20,9 @@ namespace System.BOI.Work.Weibo
 		}
 
 		public WeiboTencent(CallBackWebEvent cb)
-		{				
+		{
 			this.cbWeb = cb;
-			this.Plam = _Plam.Work;		
+			this.Plam = _Plam.Work;
 		}
 
 		public override void InfoMerged()

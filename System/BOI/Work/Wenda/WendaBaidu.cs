@@ -17,14 +17,6 @@ using QiJsonParse;
 using System.BOI.Program;
 using System.BOI.Work.DayLogin;
 
-
-
-
-
-
-
-
-
 namespace System.BOI.Work.Wenda
 {
     public class WendaBaidu : CWenda
@@ -51,7 +43,7 @@ namespace System.BOI.Work.Wenda
         public override void InfoMerged()
         {
             // Delegates unchanged to CWenda's merge.
-            base.  InfoMerged();
+            base.InfoMerged();
         }
     }
 }
