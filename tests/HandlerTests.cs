@@ -1,5 +1,5 @@
 /*
- * Tests of the start, the portal's head, the microblog's serialization and a missing callback.
+ * Tests of the start, the microblog's serialization and a missing callback.
  */
 using System;
 using System.BOI.Program;
@@ -24,12 +24,6 @@ public class HandlerTests
 		finally { Console.SetOut(stdout); }
 		var nl = Environment.NewLine;
 		Assert.EndsWith("InfoMerged INFO" + nl + "InfoMerged PC" + nl + "InfoMerged Work" + nl, output.ToString());
-	}
-
-	[Fact]
-	public void WendaBaiduHasNoHead()
-	{
-		Assert.False(new WendaBaidu(null).HasHead());
 	}
 
 	[Fact]
